@@ -1263,13 +1263,12 @@ namespace WindowsFormsApplication1
 		}
 
 		/// <summary>
-		/// Decrypts bytes 196..6307 of the selected slot into data[slot, 0..6111], so data index k
+		/// Decrypts bytes 196..6307 of the given slot into data[slot, 0..6111], so data index k
 		/// comes from videos index 196 + k. An empty slot, whose first word is 0xFFFF, leaves the
 		/// old contents of data unchanged.
 		/// </summary>
-		private void decryptdata()
+		private void decryptdata(int selectedIndex)
 		{
-			int selectedIndex = this.C_Video.SelectedIndex;
 			if (this.videos[selectedIndex, 0] + (int)this.videos[selectedIndex, 1] * 256 != 65535)
 			{
 				uint num = this.getorigin(selectedIndex);
@@ -1302,8 +1301,8 @@ namespace WindowsFormsApplication1
 					this.input[this.offset[i] + j] = this.videos[i, j];
 				}
 				// CRC over the first 6108 decrypted bytes of this slot, stored little-endian at
-				// 6304. It reads data, not videos, so data must already hold this slot's
-				// plaintext.
+				// 6304. It reads data, not videos, so the slot is decrypted first.
+				this.decryptdata(i);
 				ushort num = this.ccitt(this.data, i);
 				this.input[this.offset[i] + 6304] = (byte)(num & 255);
 				this.input[this.offset[i] + 6305] = (byte)(num >> 8 & 255);
@@ -1381,7 +1380,7 @@ namespace WindowsFormsApplication1
 				this.L_N.Visible = false;
 				// Must run before the trainer fields below are read, because they come from data
 				// rather than from the raw bytes.
-				this.decryptdata();
+				this.decryptdata(selectedIndex);
 				for (int i = 0; i < array.Length; i++)
 				{
 					array[i].Visible = true;
@@ -1745,7 +1744,7 @@ namespace WindowsFormsApplication1
 		private byte[] ebvput = new byte[6308];
 
 		/// <summary>
-		/// Decrypted bytes 196..6307 of each slot. Only slots that have been shown are filled in.
+		/// Decrypted bytes 196..6307 of each slot, filled in when the slot is shown or saved.
 		/// </summary>
 		private byte[,] data = new byte[4, 6112];
 

@@ -12,7 +12,7 @@ namespace WindowsFormsApplication1.Tests
 	/// </summary>
 	public class BattleVideoManagerTests : IDisposable
 	{
-		private readonly BattleVideoManager form = new BattleVideoManager();
+		private BattleVideoManager form = new BattleVideoManager();
 
 		public BattleVideoManagerTests()
 		{
@@ -75,7 +75,7 @@ namespace WindowsFormsApplication1.Tests
 		[Fact]
 		public void ImportedVideoIsShownAndSavedWithItsChecksums()
 		{
-			this.load(true, this.empty(), this.empty());
+			this.load(true, this.empty(), this.empty(), this.empty(), this.empty());
 			this.field<ComboBox>("C_Video").SelectedIndex = 1;
 			byte[] plain = this.plainvideo("Imported", "Iris", "Drayden", 10, 20, 30, 40);
 			byte[] ebv = this.encrypt(plain, 0xCAFEF00Du);
@@ -92,6 +92,24 @@ namespace WindowsFormsApplication1.Tests
 			Assert.Equal(blockcrc, BitConverter.ToUInt16(input, at + 6310));
 			Assert.Equal(blockcrc, BitConverter.ToUInt16(input, at + 6400));
 			Assert.Equal(this.crc(new byte[] { (byte)blockcrc, (byte)(blockcrc >> 8), 0, 0 }), BitConverter.ToUInt16(input, at + 6418));
+		}
+
+		[Fact]
+		public void SavingAtOnceGivesBackTheSameBytes()
+		{
+			this.load(true, this.encrypt(this.plainvideo("One", "A", "B", 1, 2, 3, 4), 5u), this.encrypt(this.plainvideo("Two", "C", "D", 5, 6, 7, 8), 6u), this.encrypt(this.plainvideo("Three", "E", "F", 9, 10, 11, 12), 7u), this.empty());
+			// Once every slot has been shown, a save gives each video the checksums of its own bytes.
+			for (int i = 1; i < 4; i++)
+			{
+				this.field<ComboBox>("C_Video").SelectedIndex = i;
+			}
+			this.call("writevideos");
+			byte[] sav = (byte[])this.field<byte[]>("input").Clone();
+			this.form.Dispose();
+			this.form = new BattleVideoManager();
+			this.open(true, (byte[])sav.Clone());
+			this.call("writevideos");
+			Assert.Equal(sav, this.field<byte[]>("input"));
 		}
 
 		[Fact]
@@ -176,21 +194,27 @@ namespace WindowsFormsApplication1.Tests
 		}
 
 		/// <summary>
-		/// What open does with a save: sets b2w2 and input, then calls loadsav. The slots start at
-		/// 311296, 6656 bytes apart, in a B2W2 save and at 303104, 8192 bytes apart, in a BW save.
-		/// Slots not given stay zero.
+		/// Opens a save holding the slots given, the others zero. The slots start at 311296, 6656
+		/// bytes apart, in a B2W2 save and at 303104, 8192 bytes apart, in a BW save.
 		/// </summary>
-		private byte[] load(bool b2w2, params byte[][] slots)
+		private void load(bool b2w2, params byte[][] slots)
 		{
 			byte[] sav = new byte[524288];
 			for (int i = 0; i < slots.Length; i++)
 			{
 				slots[i].CopyTo(sav, b2w2 ? 311296 + 6656 * i : 303104 + 8192 * i);
 			}
+			this.open(b2w2, sav);
+		}
+
+		/// <summary>
+		/// What open does with a save: sets b2w2 and input, then calls loadsav.
+		/// </summary>
+		private void open(bool b2w2, byte[] sav)
+		{
 			this.set("b2w2", b2w2);
 			this.set("input", sav);
 			this.call("loadsav", sav);
-			return sav;
 		}
 
 		private ushort crc(byte[] bytes)
