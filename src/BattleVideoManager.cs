@@ -1156,11 +1156,12 @@ namespace WindowsFormsApplication1
 		}
 
 		/// <summary>
-		/// Copies the four raw slots out of buff. It relies on b2w2 having been set by open before
-		/// this call.
+		/// Keeps buff as input and copies the four raw slots out of it. It relies on b2w2 having
+		/// been set by open before this call.
 		/// </summary>
 		private void loadsav(byte[] buff)
 		{
+			this.input = buff;
 			this.offset = this.getoffset(this.b2w2);
 			this.B_Save.Enabled = true;
 			this.C_Video.Enabled = true;
@@ -1486,28 +1487,28 @@ namespace WindowsFormsApplication1
 				string extension = Path.GetExtension(fileName);
 				if (extension == ".sav")
 				{
-					this.input = File.ReadAllBytes(fileName);
+					byte[] array = File.ReadAllBytes(fileName);
 					// Only files of exactly 524288 bytes are accepted as saves.
-					if (this.input.Length == 524288)
+					if (array.Length == 524288)
 					{
 						// The format is chosen by whether two pairs of bytes match at positions
 						// specific to each layout. The b2w2 layout is tested first, so a file that
 						// matches both is treated as b2w2.
-						if ((int)this.input[994] == (int)this.input[155392] && (int)this.input[121826] == (int)this.input[155468])
+						if ((int)array[994] == (int)array[155392] && (int)array[121826] == (int)array[155468])
 						{
 							this.b2w2 = true;
-							this.loadsav(this.input);
+							this.loadsav(array);
 						}
-						else if ((int)this.input[994] == (int)this.input[147200] && (int)this.input[121826] == (int)this.input[147276])
+						else if ((int)array[994] == (int)array[147200] && (int)array[121826] == (int)array[147276])
 						{
 							// The same two source bytes are compared against the other layout's
 							// positions.
 							this.b2w2 = false;
-							this.loadsav(this.input);
+							this.loadsav(array);
 						}
 						else
 						{
-							string text = "Did not select a B2W2 or BW save file. " + this.input.Length;
+							string text = "Did not select a B2W2 or BW save file. " + array.Length;
 							string caption = "Error";
 							MessageBox.Show(text, caption);
 						}

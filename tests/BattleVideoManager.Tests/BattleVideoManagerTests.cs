@@ -7,7 +7,7 @@ namespace WindowsFormsApplication1.Tests
 {
 	/// <summary>
 	/// Drives the form the way its handlers do, without the file dialogs and message boxes:
-	/// open sets b2w2 and input and calls loadsav, the slot box calls updatebv, import calls
+	/// open sets b2w2 and calls loadsav, the slot box calls updatebv, import calls
 	/// loadebv and save calls writevideos. Saves and videos are built in memory.
 	/// </summary>
 	public class BattleVideoManagerTests : IDisposable
@@ -208,12 +208,11 @@ namespace WindowsFormsApplication1.Tests
 		}
 
 		/// <summary>
-		/// What open does with a save: sets b2w2 and input, then calls loadsav.
+		/// What open does with a save: sets b2w2, then calls loadsav.
 		/// </summary>
 		private void open(bool b2w2, byte[] sav)
 		{
 			this.set("b2w2", b2w2);
-			this.set("input", sav);
 			this.call("loadsav", sav);
 		}
 
