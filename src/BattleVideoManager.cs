@@ -1520,7 +1520,7 @@ namespace WindowsFormsApplication1
 						MessageBox.Show(text, caption);
 					}
 				}
-				else if (extension == ".ebv")
+				else if (extension == ".ebv" && this.C_Video.SelectedIndex >= 0)
 				{
 					this.ebvput = File.ReadAllBytes(fileName);
 					// A video file must be exactly one slot long: 6308 bytes.
