@@ -366,7 +366,7 @@ namespace WindowsFormsApplication1
 			// Display name and species value for every team box. The list is sorted by name, so
 			// list position and value differ; updatebv selects by value. The blank first entry
 			// with value 0 marks an empty team slot, and 722 is the last value listed.
-			Var<string, int>[] array = new Var<string, int>[]
+			Var<string, int>[] species = new Var<string, int>[]
 			{
 				new Var<string, int>("", 0),
 				new Var<string, int>("Abomasnow", 460),
@@ -1098,7 +1098,7 @@ namespace WindowsFormsApplication1
 			{
 				// Each box gets its own BindingSource. With a shared data source, the twelve boxes
 				// would share one current position and show the same species.
-				comboBox.DataSource = new BindingSource(array, null);
+				comboBox.DataSource = new BindingSource(species, null);
 				// These strings are property names looked up on the Var<string, int> entries, so
 				// renaming those properties breaks the binding without a compile error.
 				comboBox.DisplayMember = "Text";
@@ -1233,28 +1233,28 @@ namespace WindowsFormsApplication1
 		private uint getorigin(int v)
 		{
 			// Each word is XORed with its expected plain value. What remains is the keystream
-			// word, which is rand32 output shifted right by 16. For example, num holds the high
+			// word, which is rand32 output shifted right by 16. For example, key1 holds the high
 			// half of the state used for the word at 204.
-			uint num = (uint)((int)this.videos[v, 204] + ((int)this.videos[v, 205] << 8) ^ 35173);
-			uint num2 = (uint)((int)this.videos[v, 206] + ((int)this.videos[v, 207] << 8) ^ 27655);
-			uint num3 = (uint)((int)this.videos[v, 208] + ((int)this.videos[v, 209] << 8) ^ 35685);
-			uint num4 = (uint)((int)this.videos[v, 210] + ((int)this.videos[v, 211] << 8) ^ 23896);
-			uint num5 = (uint)((int)this.videos[v, 212] + ((int)this.videos[v, 213] << 8) ^ 40643);
+			uint key1 = (uint)((int)this.videos[v, 204] + ((int)this.videos[v, 205] << 8) ^ 35173);
+			uint key2 = (uint)((int)this.videos[v, 206] + ((int)this.videos[v, 207] << 8) ^ 27655);
+			uint key3 = (uint)((int)this.videos[v, 208] + ((int)this.videos[v, 209] << 8) ^ 35685);
+			uint key4 = (uint)((int)this.videos[v, 210] + ((int)this.videos[v, 211] << 8) ^ 23896);
+			uint key5 = (uint)((int)this.videos[v, 212] + ((int)this.videos[v, 213] << 8) ^ 40643);
 			// The first candidate whose next four outputs match the words at 206, 208, 210 and 212
 			// is taken. A false match is possible in principle but needs all four 16-bit words to
 			// agree.
-			for (uint num6 = 0u; num6 < 65536u; num6 += 1u)
+			for (uint low = 0u; low < 65536u; low += 1u)
 			{
-				uint num7 = (num << 16) + num6;
+				uint state = (key1 << 16) + low;
 				// The outputs must match in order: one step for 206, two for 208, three for 210
 				// and four for 212. This mirrors decryptdata, which steps the state once before
 				// each word.
-				if (this.rand32(num7) >> 16 == num2 && this.rand32(this.rand32(num7)) >> 16 == num3 && this.rand32(this.rand32(this.rand32(num7))) >> 16 == num4 && this.rand32(this.rand32(this.rand32(this.rand32(num7)))) >> 16 == num5)
+				if (this.rand32(state) >> 16 == key2 && this.rand32(this.rand32(state)) >> 16 == key3 && this.rand32(this.rand32(this.rand32(state))) >> 16 == key4 && this.rand32(this.rand32(this.rand32(this.rand32(state)))) >> 16 == key5)
 				{
-					// num7 is the state that produced the word at 204, the fifth word after offset
+					// state is the one that produced the word at 204, the fifth word after offset
 					// 196. Five reverse steps give the state decryptdata starts from, because it
 					// steps once before decrypting the first word.
-					return this.revr32(this.revr32(this.revr32(this.revr32(this.revr32(num7)))));
+					return this.revr32(this.revr32(this.revr32(this.revr32(this.revr32(state)))));
 				}
 			}
 			// With no match, 0 is returned and decryptdata still runs from seed 0. The trainer
@@ -1268,20 +1268,20 @@ namespace WindowsFormsApplication1
 		/// comes from videos index 196 + k. An empty slot, whose first word is 0xFFFF, leaves the
 		/// old contents of data unchanged.
 		/// </summary>
-		private void decryptdata(int selectedIndex)
+		private void decryptdata(int v)
 		{
-			if (this.videos[selectedIndex, 0] + (int)this.videos[selectedIndex, 1] * 256 != 65535)
+			if (this.videos[v, 0] + (int)this.videos[v, 1] * 256 != 65535)
 			{
-				uint num = this.getorigin(selectedIndex);
+				uint state = this.getorigin(v);
 				// Works on 16-bit little-endian words: 6112 bytes is 3056 words. Word n is XORed
 				// with the high half of the state after n + 1 steps from the origin.
 				for (int i = 0; i < 6112; i += 2)
 				{
-					uint num2 = (uint)((int)this.videos[selectedIndex, 196 + i] + ((int)this.videos[selectedIndex, 196 + i + 1] << 8));
-					num = this.rand32(num);
-					uint num3 = num >> 16 ^ num2;
-					this.data[selectedIndex, i] = (byte)(num3 & 255u);
-					this.data[selectedIndex, i + 1] = (byte)(num3 >> 8);
+					uint word = (uint)((int)this.videos[v, 196 + i] + ((int)this.videos[v, 196 + i + 1] << 8));
+					state = this.rand32(state);
+					uint plain = state >> 16 ^ word;
+					this.data[v, i] = (byte)(plain & 255u);
+					this.data[v, i + 1] = (byte)(plain >> 8);
 				}
 			}
 		}
@@ -1304,9 +1304,9 @@ namespace WindowsFormsApplication1
 				// CRC over the first 6108 decrypted bytes of this slot, stored little-endian at
 				// 6304. It reads data, not videos, so the slot is decrypted first.
 				this.decryptdata(i);
-				ushort num = this.ccitt(this.data, i);
-				this.input[this.offset[i] + 6304] = (byte)(num & 255);
-				this.input[this.offset[i] + 6305] = (byte)(num >> 8 & 255);
+				ushort crc = this.ccitt(this.data, i);
+				this.input[this.offset[i] + 6304] = (byte)(crc & 255);
+				this.input[this.offset[i] + 6305] = (byte)(crc >> 8 & 255);
 				// Bytes 6306..6309 are given fixed values. Only 6306 and 6307 fall inside the
 				// range the next CRC covers.
 				this.input[this.offset[i] + 6306] = 0;
@@ -1315,14 +1315,14 @@ namespace WindowsFormsApplication1
 				this.input[this.offset[i] + 6309] = 0;
 				// Second CRC over the whole 6308-byte block, which now includes the first CRC. It
 				// must be computed after 6304..6307 are written, or it covers stale bytes.
-				byte[] buff = new byte[6308];
+				byte[] block = new byte[6308];
 				for (int k = 0; k < 6308; k++)
 				{
-					buff[k] = this.input[this.offset[i] + k];
+					block[k] = this.input[this.offset[i] + k];
 				}
-				ushort num2 = this.ccitt2(buff);
-				this.input[this.offset[i] + 6310] = (byte)(num2 & 255);
-				this.input[this.offset[i] + 6311] = (byte)(num2 >> 8 & 255);
+				ushort blockCrc = this.ccitt2(block);
+				this.input[this.offset[i] + 6310] = (byte)(blockCrc & 255);
+				this.input[this.offset[i] + 6311] = (byte)(blockCrc >> 8 & 255);
 				// Bytes 6312..6399 are filled with 0xFF.
 				for (int l = 0; l < 88; l++)
 				{
@@ -1331,8 +1331,8 @@ namespace WindowsFormsApplication1
 				// A footer at 6400..6417 repeats the block CRC, followed by fixed bytes. The last
 				// bytes written are at offset + 6419, which fits within both slot spacings
 				// returned by getoffset: 6656 and 8192.
-				this.input[this.offset[i] + 6400] = (byte)(num2 & 255);
-				this.input[this.offset[i] + 6401] = (byte)(num2 >> 8 & 255);
+				this.input[this.offset[i] + 6400] = (byte)(blockCrc & 255);
+				this.input[this.offset[i] + 6401] = (byte)(blockCrc >> 8 & 255);
 				this.input[this.offset[i] + 6402] = 0;
 				this.input[this.offset[i] + 6403] = 0;
 				this.input[this.offset[i] + 6404] = 1;
@@ -1351,16 +1351,16 @@ namespace WindowsFormsApplication1
 				this.input[this.offset[i] + 6417] = 0;
 				// The footer CRC covers only the four bytes {crc low, crc high, 0, 0}, matching
 				// 6400..6403.
-				byte[] buff2 = new byte[]
+				byte[] footer = new byte[]
 				{
-					(byte)(num2 & 255),
-					(byte)(num2 >> 8 & 255),
+					(byte)(blockCrc & 255),
+					(byte)(blockCrc >> 8 & 255),
 					0,
 					0
 				};
-				ushort num3 = this.ccitt2(buff2);
-				this.input[this.offset[i] + 6418] = (byte)(num3 & 255);
-				this.input[this.offset[i] + 6419] = (byte)(num3 >> 8 & 255);
+				ushort footerCrc = this.ccitt2(footer);
+				this.input[this.offset[i] + 6418] = (byte)(footerCrc & 255);
+				this.input[this.offset[i] + 6419] = (byte)(footerCrc >> 8 & 255);
 			}
 		}
 
@@ -1372,7 +1372,7 @@ namespace WindowsFormsApplication1
 		{
 			int selectedIndex = this.C_Video.SelectedIndex;
 			this.T_Uploader.Text = this.bytes2text(this.videos, selectedIndex, 0);
-			ComboBox[] array = this.cbtable();
+			ComboBox[] boxes = this.cbtable();
 			if (this.T_Uploader.Text != "No Video")
 			{
 				this.G_A.Visible = true;
@@ -1382,18 +1382,18 @@ namespace WindowsFormsApplication1
 				// Must run before the trainer fields below are read, because they come from data
 				// rather than from the raw bytes.
 				this.decryptdata(selectedIndex);
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < boxes.Length; i++)
 				{
-					array[i].Visible = true;
+					boxes[i].Visible = true;
 					// Team species are read unencrypted from videos bytes 128..151: twelve 16-bit
 					// words, A1..A6 then B1..B6, in cbtable order. The value is matched against
 					// the Value of the table entries, not against list position.
-					array[i].SelectedValue = this.videos[selectedIndex, 128 + 2 * i] + (int)(this.videos[selectedIndex, 128 + 2 * i + 1] * 256);
+					boxes[i].SelectedValue = this.videos[selectedIndex, 128 + 2 * i] + (int)(this.videos[selectedIndex, 128 + 2 * i + 1] * 256);
 					// Index 0 is the blank entry with value 0, so an empty team slot hides its
 					// box.
-					if (array[i].SelectedIndex == 0)
+					if (boxes[i].SelectedIndex == 0)
 					{
-						array[i].Visible = false;
+						boxes[i].Visible = false;
 					}
 				}
 				// Offsets are indexes into data, which means videos offsets plus 196. For example,
@@ -1407,12 +1407,12 @@ namespace WindowsFormsApplication1
 				// Five little-endian bytes at 184..188 make a 40-bit number. For example, the
 				// bytes 01 00 00 00 01 give 1 + 2^32 = 4294967297. A ulong is needed because the
 				// value can exceed 32 bits.
-				ulong value = (ulong)this.videos[selectedIndex, 184];
-				value += (ulong)((ulong)this.videos[selectedIndex, 185] << 8);
-				value += (ulong)((ulong)this.videos[selectedIndex, 186] << 16);
-				value += (ulong)((ulong)this.videos[selectedIndex, 187] << 24);
-				value += (ulong)((ulong)this.videos[selectedIndex, 188] << 32);
-				this.T_BID.Text = value.ToString();
+				ulong videoNumber = (ulong)this.videos[selectedIndex, 184];
+				videoNumber += (ulong)((ulong)this.videos[selectedIndex, 185] << 8);
+				videoNumber += (ulong)((ulong)this.videos[selectedIndex, 186] << 16);
+				videoNumber += (ulong)((ulong)this.videos[selectedIndex, 187] << 24);
+				videoNumber += (ulong)((ulong)this.videos[selectedIndex, 188] << 32);
+				this.T_BID.Text = videoNumber.ToString();
 				// A single unencrypted byte, shown as a number from 0 to 255.
 				this.T_Facility.Text = this.videos[selectedIndex, 166].ToString();
 				return;
@@ -1487,28 +1487,28 @@ namespace WindowsFormsApplication1
 				string extension = Path.GetExtension(fileName);
 				if (extension == ".sav")
 				{
-					byte[] array = File.ReadAllBytes(fileName);
+					byte[] sav = File.ReadAllBytes(fileName);
 					// Only files of exactly 524288 bytes are accepted as saves.
-					if (array.Length == 524288)
+					if (sav.Length == 524288)
 					{
 						// The format is chosen by whether two pairs of bytes match at positions
 						// specific to each layout. The b2w2 layout is tested first, so a file that
 						// matches both is treated as b2w2.
-						if ((int)array[994] == (int)array[155392] && (int)array[121826] == (int)array[155468])
+						if ((int)sav[994] == (int)sav[155392] && (int)sav[121826] == (int)sav[155468])
 						{
 							this.b2w2 = true;
-							this.loadsav(array);
+							this.loadsav(sav);
 						}
-						else if ((int)array[994] == (int)array[147200] && (int)array[121826] == (int)array[147276])
+						else if ((int)sav[994] == (int)sav[147200] && (int)sav[121826] == (int)sav[147276])
 						{
 							// The same two source bytes are compared against the other layout's
 							// positions.
 							this.b2w2 = false;
-							this.loadsav(array);
+							this.loadsav(sav);
 						}
 						else
 						{
-							string text = "Did not select a B2W2 or BW save file. " + array.Length;
+							string text = "Did not select a B2W2 or BW save file. " + sav.Length;
 							string caption = "Error";
 							MessageBox.Show(text, caption);
 						}
@@ -1574,17 +1574,17 @@ namespace WindowsFormsApplication1
 				{
 					// The exported bytes keep whatever checksum they had when the slot was loaded
 					// or imported. Nothing is recomputed for .ebv output.
-					byte[] array = new byte[6308];
+					byte[] ebv = new byte[6308];
 					for (int i = 0; i < 6308; i++)
 					{
-						array[i] = this.videos[this.C_Video.SelectedIndex, i];
+						ebv[i] = this.videos[this.C_Video.SelectedIndex, i];
 					}
 					if (File.Exists(fileName))
 					{
 						byte[] value2 = File.ReadAllBytes(fileName);
 						File.WriteAllBytes(fileName + ".bak", value2);
 					}
-					File.WriteAllBytes(fileName, array.ToArray<byte>());
+					File.WriteAllBytes(fileName, ebv.ToArray<byte>());
 				}
 			}
 		}
@@ -1607,25 +1607,25 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		private ushort ccitt(byte[,] d, int v)
 		{
-			ushort num = 65535;
+			ushort crc = 65535;
 			for (int i = 0; i < 6108; i++)
 			{
-				num ^= (ushort)(d[v, i] << 8);
+				crc ^= (ushort)(d[v, i] << 8);
 				for (int j = 0; j < 8; j++)
 				{
 					// When the top bit is set, shifting it out and XORing in the polynomial keeps
 					// the register at 16 bits; the ushort cast drops the shifted-out bit.
-					if ((num & 32768) > 0)
+					if ((crc & 32768) > 0)
 					{
-						num = (ushort)(num << 1 ^ 4129);
+						crc = (ushort)(crc << 1 ^ 4129);
 					}
 					else
 					{
-						num <<= 1;
+						crc <<= 1;
 					}
 				}
 			}
-			return num;
+			return crc;
 		}
 
 		/// <summary>
@@ -1634,23 +1634,23 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		private ushort ccitt2(byte[] d)
 		{
-			ushort num = 65535;
+			ushort crc = 65535;
 			for (int i = 0; i < d.Length; i++)
 			{
-				num ^= (ushort)(d[i] << 8);
+				crc ^= (ushort)(d[i] << 8);
 				for (int j = 0; j < 8; j++)
 				{
-					if ((num & 32768) > 0)
+					if ((crc & 32768) > 0)
 					{
-						num = (ushort)(num << 1 ^ 4129);
+						crc = (ushort)(crc << 1 ^ 4129);
 					}
 					else
 					{
-						num <<= 1;
+						crc <<= 1;
 					}
 				}
 			}
-			return num;
+			return crc;
 		}
 
 		private IContainer components = null;
