@@ -1116,7 +1116,7 @@ namespace WindowsFormsApplication1
 			string result;
 			// Besides returning text, every branch sets savfilter and the visibility of both
 			// player groups. When several calls are made, the last one decides those.
-			if ((int)(videos[v, o] + 256 * videos[v, o + 1]) == 65535)
+			if (videos[v, o] + 256 * videos[v, o + 1] == 65535)
 			{
 				// Without the .ebv option in the save filter, an empty slot cannot be exported as
 				// a video.
@@ -1125,7 +1125,7 @@ namespace WindowsFormsApplication1
 				this.G_B.Visible = false;
 				result = "No Video";
 			}
-			else if ((int)(videos[v, o] + 256 * videos[v, o + 1]) == 0)
+			else if (videos[v, o] + 256 * videos[v, o + 1] == 0)
 			{
 				this.savfilter = "Save File|*.sav|Battle Video|*.ebv";
 				this.G_A.Visible = true;
@@ -1144,7 +1144,7 @@ namespace WindowsFormsApplication1
 				// there.
 				for (int i = 1; i <= 12; i++)
 				{
-					if ((int)(videos[v, o + 2 * i] + 256 * videos[v, o + 2 * i + 1]) == 65535)
+					if (videos[v, o + 2 * i] + 256 * videos[v, o + 2 * i + 1] == 65535)
 					{
 						return text;
 					}
@@ -1235,11 +1235,11 @@ namespace WindowsFormsApplication1
 			// Each word is XORed with its expected plain value. What remains is the keystream
 			// word, which is rand32 output shifted right by 16. For example, key1 holds the high
 			// half of the state used for the word at 204.
-			uint key1 = (uint)((int)this.videos[v, 204] + ((int)this.videos[v, 205] << 8) ^ 35173);
-			uint key2 = (uint)((int)this.videos[v, 206] + ((int)this.videos[v, 207] << 8) ^ 27655);
-			uint key3 = (uint)((int)this.videos[v, 208] + ((int)this.videos[v, 209] << 8) ^ 35685);
-			uint key4 = (uint)((int)this.videos[v, 210] + ((int)this.videos[v, 211] << 8) ^ 23896);
-			uint key5 = (uint)((int)this.videos[v, 212] + ((int)this.videos[v, 213] << 8) ^ 40643);
+			uint key1 = (uint)(this.videos[v, 204] + (this.videos[v, 205] << 8) ^ 35173);
+			uint key2 = (uint)(this.videos[v, 206] + (this.videos[v, 207] << 8) ^ 27655);
+			uint key3 = (uint)(this.videos[v, 208] + (this.videos[v, 209] << 8) ^ 35685);
+			uint key4 = (uint)(this.videos[v, 210] + (this.videos[v, 211] << 8) ^ 23896);
+			uint key5 = (uint)(this.videos[v, 212] + (this.videos[v, 213] << 8) ^ 40643);
 			// The first candidate whose next four outputs match the words at 206, 208, 210 and 212
 			// is taken. A false match is possible in principle but needs all four 16-bit words to
 			// agree.
@@ -1270,14 +1270,14 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		private void decryptdata(int v)
 		{
-			if (this.videos[v, 0] + (int)this.videos[v, 1] * 256 != 65535)
+			if (this.videos[v, 0] + this.videos[v, 1] * 256 != 65535)
 			{
 				uint state = this.getorigin(v);
 				// Works on 16-bit little-endian words: 6112 bytes is 3056 words. Word n is XORed
 				// with the high half of the state after n + 1 steps from the origin.
 				for (int i = 0; i < 6112; i += 2)
 				{
-					uint word = (uint)((int)this.videos[v, 196 + i] + ((int)this.videos[v, 196 + i + 1] << 8));
+					uint word = (uint)(this.videos[v, 196 + i] + (this.videos[v, 196 + i + 1] << 8));
 					state = this.rand32(state);
 					uint plain = state >> 16 ^ word;
 					this.data[v, i] = (byte)(plain & 255u);
@@ -1388,7 +1388,7 @@ namespace WindowsFormsApplication1
 					// Team species are read unencrypted from videos bytes 128..151: twelve 16-bit
 					// words, A1..A6 then B1..B6, in cbtable order. The value is matched against
 					// the Value of the table entries, not against list position.
-					boxes[i].SelectedValue = this.videos[selectedIndex, 128 + 2 * i] + (int)(this.videos[selectedIndex, 128 + 2 * i + 1] * 256);
+					boxes[i].SelectedValue = this.videos[selectedIndex, 128 + 2 * i] + this.videos[selectedIndex, 128 + 2 * i + 1] * 256;
 					// Index 0 is the blank entry with value 0, so an empty team slot hides its
 					// box.
 					if (boxes[i].SelectedIndex == 0)
@@ -1407,11 +1407,11 @@ namespace WindowsFormsApplication1
 				// Five little-endian bytes at 184..188 make a 40-bit number. For example, the
 				// bytes 01 00 00 00 01 give 1 + 2^32 = 4294967297. A ulong is needed because the
 				// value can exceed 32 bits.
-				ulong videoNumber = (ulong)this.videos[selectedIndex, 184];
-				videoNumber += (ulong)((ulong)this.videos[selectedIndex, 185] << 8);
-				videoNumber += (ulong)((ulong)this.videos[selectedIndex, 186] << 16);
-				videoNumber += (ulong)((ulong)this.videos[selectedIndex, 187] << 24);
-				videoNumber += (ulong)((ulong)this.videos[selectedIndex, 188] << 32);
+				ulong videoNumber = this.videos[selectedIndex, 184];
+				videoNumber += (ulong)this.videos[selectedIndex, 185] << 8;
+				videoNumber += (ulong)this.videos[selectedIndex, 186] << 16;
+				videoNumber += (ulong)this.videos[selectedIndex, 187] << 24;
+				videoNumber += (ulong)this.videos[selectedIndex, 188] << 32;
 				this.T_BID.Text = videoNumber.ToString();
 				// A single unencrypted byte, shown as a number from 0 to 255.
 				this.T_Facility.Text = this.videos[selectedIndex, 166].ToString();
@@ -1494,12 +1494,12 @@ namespace WindowsFormsApplication1
 						// The format is chosen by whether two pairs of bytes match at positions
 						// specific to each layout. The b2w2 layout is tested first, so a file that
 						// matches both is treated as b2w2.
-						if ((int)sav[994] == (int)sav[155392] && (int)sav[121826] == (int)sav[155468])
+						if (sav[994] == sav[155392] && sav[121826] == sav[155468])
 						{
 							this.b2w2 = true;
 							this.loadsav(sav);
 						}
-						else if ((int)sav[994] == (int)sav[147200] && (int)sav[121826] == (int)sav[147276])
+						else if (sav[994] == sav[147200] && sav[121826] == sav[147276])
 						{
 							// The same two source bytes are compared against the other layout's
 							// positions.
