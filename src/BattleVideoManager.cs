@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -1113,7 +1112,6 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		private string bytes2text(byte[,] videos, int v, int o)
 		{
-			string result;
 			// Besides returning text, every branch sets savfilter and the visibility of both
 			// player groups. When several calls are made, the last one decides those.
 			if (videos[v, o] + 256 * videos[v, o + 1] == 65535)
@@ -1123,14 +1121,14 @@ namespace WindowsFormsApplication1
 				this.savfilter = "Save File|*.sav";
 				this.G_A.Visible = false;
 				this.G_B.Visible = false;
-				result = "No Video";
+				return "No Video";
 			}
 			else if (videos[v, o] + 256 * videos[v, o + 1] == 0)
 			{
 				this.savfilter = "Save File|*.sav|Battle Video|*.ebv";
 				this.G_A.Visible = true;
 				this.G_B.Visible = true;
-				result = "Self";
+				return "Self";
 			}
 			else
 			{
@@ -1150,9 +1148,8 @@ namespace WindowsFormsApplication1
 					}
 					text += ((char)(videos[v, o + 2 * i] + 256 * videos[v, o + 2 * i + 1])).ToString();
 				}
-				result = text;
+				return text;
 			}
-			return result;
 		}
 
 		/// <summary>
@@ -1455,7 +1452,7 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		private ComboBox[] cbtable()
 		{
-			ComboBox[] result = new ComboBox[]
+			return new ComboBox[]
 			{
 				this.C_A1,
 				this.C_A2,
@@ -1470,7 +1467,6 @@ namespace WindowsFormsApplication1
 				this.C_B5,
 				this.C_B6
 			};
-			return result;
 		}
 
 		/// <summary>
@@ -1508,16 +1504,12 @@ namespace WindowsFormsApplication1
 						}
 						else
 						{
-							string text = "Did not select a B2W2 or BW save file. " + sav.Length;
-							string caption = "Error";
-							MessageBox.Show(text, caption);
+							MessageBox.Show("Did not select a B2W2 or BW save file. " + sav.Length, "Error");
 						}
 					}
 					else
 					{
-						string text = "Did not load a valid save file.";
-						string caption = "Error";
-						MessageBox.Show(text, caption);
+						MessageBox.Show("Did not load a valid save file.", "Error");
 					}
 				}
 				else if (extension == ".ebv" && this.C_Video.SelectedIndex >= 0)
@@ -1530,16 +1522,12 @@ namespace WindowsFormsApplication1
 					}
 					else
 					{
-						string text = "Did not load a valid video file.";
-						string caption = "Error";
-						MessageBox.Show(text, caption);
+						MessageBox.Show("Did not load a valid video file.", "Error");
 					}
 				}
 				else
 				{
-					string text = "Did not load a valid file.";
-					string caption = "Error";
-					MessageBox.Show(text, caption);
+					MessageBox.Show("Did not load a valid file.", "Error");
 				}
 			}
 		}
@@ -1565,10 +1553,9 @@ namespace WindowsFormsApplication1
 					// backup from a previous save is itself overwritten.
 					if (File.Exists(fileName))
 					{
-						byte[] value = File.ReadAllBytes(fileName);
-						File.WriteAllBytes(fileName + ".bak", value);
+						File.WriteAllBytes(fileName + ".bak", File.ReadAllBytes(fileName));
 					}
-					File.WriteAllBytes(fileName, this.input.ToArray<byte>());
+					File.WriteAllBytes(fileName, this.input);
 				}
 				else if (extension == ".ebv")
 				{
@@ -1581,19 +1568,16 @@ namespace WindowsFormsApplication1
 					}
 					if (File.Exists(fileName))
 					{
-						byte[] value2 = File.ReadAllBytes(fileName);
-						File.WriteAllBytes(fileName + ".bak", value2);
+						File.WriteAllBytes(fileName + ".bak", File.ReadAllBytes(fileName));
 					}
-					File.WriteAllBytes(fileName, ebv.ToArray<byte>());
+					File.WriteAllBytes(fileName, ebv);
 				}
 			}
 		}
 
 		private void about(object sender, EventArgs e)
 		{
-			string text = "Battle Video Manager\n\nBy Brabenix";
-			string caption = "About";
-			MessageBox.Show(text, caption);
+			MessageBox.Show("Battle Video Manager\n\nBy Brabenix", "About");
 		}
 
 		private void changevideo(object sender, EventArgs e)
