@@ -1240,7 +1240,7 @@ namespace WindowsFormsApplication1
 			// The first candidate whose next four outputs match the words at 206, 208, 210 and 212
 			// is taken. A false match is possible in principle but needs all four 16-bit words to
 			// agree.
-			for (uint low = 0u; low < 65536u; low += 1u)
+			for (uint low = 0u; low < 65536u; low++)
 			{
 				uint state = (key1 << 16) + low;
 				// The outputs must match in order: one step for 206, two for 208, three for 210
